@@ -21,13 +21,13 @@ namespace LightSwitchApplication
     public sealed class DataWorkspace : DataWorkspace<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass>
     {
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
-        public ApplicationDataService ApplicationData
+        public ApplicationData ApplicationData
         {
             get
             {
                 // There is no field read here. The value lives in DetailsClass._ApplicationData
                 // and is reached through the static entry and its stub.
-                return DataWorkspaceDetails<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass>.GetValue<ApplicationDataService>(this, LightSwitchApplication.DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData);
+                return DataWorkspaceDetails<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass>.GetValue<ApplicationData>(this, LightSwitchApplication.DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData);
             }
         }
 
@@ -40,7 +40,7 @@ namespace LightSwitchApplication
             /// through _ApplicationData_Stub.
             /// </summary>
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>.Data _ApplicationData;
+            private DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>.Data _ApplicationData;
 
             static DetailsClass()
             {
@@ -48,7 +48,7 @@ namespace LightSwitchApplication
                 // initializer, so the ApplicationData entry and its stub exist before any
                 // DetailsClass is used. The local is never read, but removing the read would
                 // change when the entry gets created.
-                DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>.Entry applicationDataEntry = LightSwitchApplication.DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData;
+                DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>.Entry applicationDataEntry = LightSwitchApplication.DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData;
             }
 
             /// <summary>
@@ -67,13 +67,13 @@ namespace LightSwitchApplication
             [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
             public sealed class PropertySet : DataWorkspacePropertySet<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass>
             {
-                public DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService> ApplicationData
+                public DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData> ApplicationData
                 {
                     get
                     {
                         // The 'as' cast gives null instead of throwing if the stored item is of
                         // another type.
-                        return base.GetItem(LightSwitchApplication.DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData) as DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>;
+                        return base.GetItem(LightSwitchApplication.DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData) as DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>;
                     }
                 }
             }
@@ -88,9 +88,9 @@ namespace LightSwitchApplication
                 /// instance.
                 /// </summary>
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                public static readonly DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>.Entry ApplicationData = new DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>.Entry("ApplicationData", new DetailsStub<LightSwitchApplication.DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>.Data>(DataWorkspace.DetailsClass.PropertySetProperties._ApplicationData_Stub));
+                public static readonly DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>.Entry ApplicationData = new DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>.Entry("ApplicationData", new DetailsStub<LightSwitchApplication.DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>.Data>(DataWorkspace.DetailsClass.PropertySetProperties._ApplicationData_Stub));
 
-                private static void _ApplicationData_Stub(DetailsCallback<LightSwitchApplication.DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationDataService>.Data> invoker, LightSwitchApplication.DataWorkspace.DetailsClass details, object savedFrame)
+                private static void _ApplicationData_Stub(DetailsCallback<LightSwitchApplication.DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<LightSwitchApplication.DataWorkspace, LightSwitchApplication.DataWorkspace.DetailsClass, ApplicationData>.Data> invoker, LightSwitchApplication.DataWorkspace.DetailsClass details, object savedFrame)
                 {
                     // The field is passed by ref so the framework callback can read and assign
                     // this instance's backing storage directly. Each stub binds one entry to

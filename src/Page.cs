@@ -4,7 +4,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Details.Framework.Base;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
-    using ServerGenerated = global::LightSwitchApplication.ServerGenerated;
 
     #region Entities
 

@@ -5,7 +5,6 @@ using System.Data.Objects.DataClasses;
 using System.Diagnostics;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Server;
-using Microsoft.LightSwitch.Server.Rules;
 using Microsoft.LightSwitch.Threading;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;

@@ -1,7 +1,12 @@
 using System.Data.EntityClient;
+using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
+
+[assembly: EdmSchema]
+[assembly: EdmRelationship("LightSwitchApplication", "Chapter_Book", "Book", RelationshipMultiplicity.One, typeof(LightSwitchApplication.Implementation.Book), "Chapter", RelationshipMultiplicity.Many, typeof(LightSwitchApplication.Implementation.Chapter))]
+[assembly: EdmRelationship("LightSwitchApplication", "Page_Chapter", "Chapter", RelationshipMultiplicity.One, typeof(LightSwitchApplication.Implementation.Chapter), "Page", RelationshipMultiplicity.Many, typeof(LightSwitchApplication.Implementation.Page))]
 
 namespace LightSwitchApplication.Implementation
 {

@@ -84,15 +84,15 @@ namespace LightSwitchApplication.Implementation
     {
         protected override Microsoft.LightSwitch.IDataService CreateDataService(System.Type dataServiceType)
         {
-            if ((dataServiceType == typeof(global::LightSwitchApplication.Implementation.ApplicationDataService)))
+            if ((dataServiceType == typeof(global::LightSwitchApplication.ApplicationData)))
             {
-                return new global::LightSwitchApplication.Implementation.ApplicationDataService();
+                return new global::LightSwitchApplication.ApplicationData();
             }
             return base.CreateDataService(dataServiceType);
         }
         protected override Microsoft.LightSwitch.Internal.IDataServiceImplementation CreateDataServiceImplementation<TDataService>(TDataService dataService)
         {
-            if ((typeof(TDataService) == typeof(global::LightSwitchApplication.Implementation.ApplicationDataService)))
+            if ((typeof(TDataService) == typeof(global::LightSwitchApplication.ApplicationData)))
             {
                 return new global::LightSwitchApplication.Implementation.ApplicationDataServiceImplementation(((Microsoft.LightSwitch.IDataService)(dataService)));
             }
