@@ -46,5 +46,40 @@ namespace LightSwitchApplication.Tests
                 Assert.All(chapter.PagesQuery.Execute(), p => Assert.Same(chapter, p.Chapter));
             }
         }
+
+        [Fact]
+        public void LookupsByIdGiveTheStoredRowAndSingleFailsWhereSingleOrDefaultGivesNull()
+        {
+            int bookId, chapterId, pageId;
+            using (var ctx = ServerApplicationContext.CreateContext())
+            {
+                ApplicationData data = ctx.DataWorkspace.ApplicationData;
+                Page page = data.Pages.AddNew();
+                page.Chapter = data.Chapters.AddNew();
+                page.Chapter.Book = data.Books.AddNew();
+                data.SaveChanges();
+                bookId = page.Chapter.Book.Id;
+                chapterId = page.Chapter.Id;
+                pageId = page.Id;
+            }
+
+            using (var ctx = ServerApplicationContext.CreateContext())
+            {
+                ApplicationData data = ctx.DataWorkspace.ApplicationData;
+                Page page = data.Pages_Single(pageId);
+                Assert.Same(page, data.Pages_SingleOrDefault(pageId));
+                Assert.Same(page.Chapter, data.Chapters_Single(chapterId));
+                Assert.Same(page.Chapter, data.Chapters_SingleOrDefault(chapterId));
+                Assert.Same(page.Chapter.Book, data.Books_Single(bookId));
+                Assert.Same(page.Chapter.Book, data.Books_SingleOrDefault(bookId));
+
+                Assert.Throws<InvalidOperationException>(() => data.Books_Single(-1));
+                Assert.Throws<InvalidOperationException>(() => data.Chapters_Single(null));
+                Assert.Throws<InvalidOperationException>(() => data.Pages_Single(-1));
+                Assert.Null(data.Books_SingleOrDefault(-1));
+                Assert.Null(data.Chapters_SingleOrDefault(null));
+                Assert.Null(data.Pages_SingleOrDefault(-1));
+            }
+        }
     }
 }
