@@ -163,8 +163,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public IDataServiceQueryable<TValue> GetQuery<TCollection, TValue>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry)
         {
-            IEnumerable<TValue> collection = (IEnumerable<TValue>)GetValue<TCollection>(entry);
-            return new DataServiceQuery<TValue>(() => collection);
+            return (IDataServiceQueryable<TValue>)GetValue<TCollection>(entry);
         }
 
         // The implementation reports a change: a reference property re-reads its related entity.

@@ -45,21 +45,6 @@ namespace Microsoft.LightSwitch.Framework
         void SetId(TEntity entity, int id);
     }
 
-    internal sealed class DataServiceQuery<T> : IDataServiceQueryable<T>
-    {
-        private readonly Func<IEnumerable<T>> source;
-
-        internal DataServiceQuery(Func<IEnumerable<T>> source)
-        {
-            this.source = source;
-        }
-
-        public IEnumerable<T> Execute()
-        {
-            return source().ToList();
-        }
-    }
-
     public sealed class EntitySet<TEntity> : ObjectWithDetails<EntitySet<TEntity>, EntitySetDetails<TEntity>>
     {
         // The stored rows of this set and the last identity given, shared by every data service.
@@ -95,7 +80,7 @@ namespace Microsoft.LightSwitch.Framework
 
         public IDataServiceQueryable<TEntity> GetQuery()
         {
-            return new DataServiceQuery<TEntity>(() => Stored().Select(Wrap));
+            return new EntityCollection<TEntity>(() => Stored().Select(Wrap));
         }
 
         private static List<IEntityImplementation> Stored()
@@ -140,8 +125,9 @@ namespace Microsoft.LightSwitch.Framework
         }
     }
 
-    // The related entities, read anew from the implementation's relation each time.
-    public sealed class EntityCollection<T> : IEnumerable<T>
+    // Entities read anew from their source each time: the related entities of an entity, or the
+    // stored entities of a set. Executed as a query, it gives what the source holds then.
+    public sealed class EntityCollection<T> : IEnumerable<T>, IDataServiceQueryable<T>
     {
         private readonly Func<IEnumerable<T>> source;
 
@@ -158,6 +144,11 @@ namespace Microsoft.LightSwitch.Framework
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+
+        IEnumerable<T> IDataServiceQueryable<T>.Execute()
+        {
+            return source().ToList();
         }
     }
 
