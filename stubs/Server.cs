@@ -10,7 +10,6 @@ using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Reflection;
 using System.Web;
-using Microsoft.LightSwitch.Framework.Server;
 using Microsoft.LightSwitch.Internal;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Security;
