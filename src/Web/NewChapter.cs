@@ -39,7 +39,7 @@ namespace LightSwitchApplication.Web
                     {
                         // The test ignores the joining space, so a page can reach exactly 3000
                         // characters: 2990 + 9 passes and the result is 2990 + 1 + 9 = 3000.
-                        if (currentPage.Length + word.Length < charsPerPage)
+                        if (currentPage.Length + word.Length < charsPerPage || currentPage.Length == 0)
                         {
                             currentPage += string.IsNullOrEmpty(currentPage) ? word : " " + word;
                         }
