@@ -40,7 +40,7 @@ namespace LightSwitchApplication
                 // service, then to the data workspace. The chain depends on the entity being
                 // attached to an entity set; a Chapter built with a null set has no set to walk
                 // from here.
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Chapter>)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Chapter>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.Chapter>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Chapter, global::LightSwitchApplication.Chapter.DetailsClass>)(this.Details)).@EntitySet)))).Details.@DataService.Details.@DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

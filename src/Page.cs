@@ -50,9 +50,8 @@ namespace LightSwitchApplication
             {
                 // Reaches the workspace through this entity's own entity set and its data service,
                 // so it is the workspace that loaded or created this page, not
-                // Application.Current's. The casts fail at run time if Details is not the entity
-                // details type or the set is not an ObjectWithDetails.
-                return (DataWorkspace)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Page>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Page>>)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Page, Page.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                // Application.Current's.
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
