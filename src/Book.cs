@@ -153,8 +153,7 @@ namespace LightSwitchApplication
 
             private static bool __Book_AllowSaveWithErrors(LightSwitchApplication.Book e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -242,8 +241,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Book e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(
@@ -276,8 +274,7 @@ namespace LightSwitchApplication
 
                 private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.Book e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _RowVersion_Validate(
@@ -310,8 +307,7 @@ namespace LightSwitchApplication
 
                 private static bool _BookName_ComputeIsReadOnly(LightSwitchApplication.Book e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _BookName_Validate(

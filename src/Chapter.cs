@@ -225,8 +225,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Chapter_AllowSaveWithErrors(global::LightSwitchApplication.Chapter e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -355,8 +354,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Chapter e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -393,8 +391,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.Chapter e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(global::LightSwitchApplication.Chapter e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -425,8 +422,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ChapterName_ComputeIsReadOnly(global::LightSwitchApplication.Chapter e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ChapterName_Validate(global::LightSwitchApplication.Chapter e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -457,8 +453,7 @@ namespace LightSwitchApplication
                 
                 private static bool _SortOrder_ComputeIsReadOnly(global::LightSwitchApplication.Chapter e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _SortOrder_Validate(global::LightSwitchApplication.Chapter e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -494,8 +489,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Book_ComputeIsReadOnly(global::LightSwitchApplication.Chapter e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Book_Validate(global::LightSwitchApplication.Chapter e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

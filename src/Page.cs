@@ -171,8 +171,7 @@ namespace LightSwitchApplication
 
             private static Page __Page_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<Page> es)
             {
-                Page e = new Page(es);
-                return e;
+                return new Page(es);
             }
             
             /// <summary>
@@ -187,8 +186,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Page_AllowSaveWithErrors(Page e)
             {
-                bool r = false;
-                return r;
+                return false;
             }
             
             // Constructors
@@ -300,8 +298,7 @@ namespace LightSwitchApplication
                 {
                     // Every property of this entity is always editable; no rule makes any of them
                     // read-only.
-                    bool r = false;
-                    return r;
+                    return false;
                 }
                 
                 /// <summary>
@@ -343,8 +340,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(Page e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(Page e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -378,8 +374,7 @@ namespace LightSwitchApplication
                 
                 private static bool _PageContent_ComputeIsReadOnly(Page e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
                 
                 private static void _PageContent_Validate(Page e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -413,8 +408,7 @@ namespace LightSwitchApplication
                 
                 private static bool _SortOrder_ComputeIsReadOnly(Page e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
                 
                 private static void _SortOrder_Validate(Page e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -448,8 +442,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Chapter_ComputeIsReadOnly(Page e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
                 
                 private static void _Chapter_Validate(Page e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
