@@ -47,32 +47,32 @@ namespace LightSwitchApplication
 
         public Book Books_Single(int? Id)
         {
-            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Book>) base.Details.Methods.Books_Single.CreateInvocation((object) Id)).Execute();
+            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Book>) base.Details.Methods.Books_Single.CreateInvocation(Id)).Execute();
         }
 
         public Book Books_SingleOrDefault(int? Id)
         {
-            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Book>) base.Details.Methods.Books_SingleOrDefault.CreateInvocation((object) Id)).Execute();
+            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Book>) base.Details.Methods.Books_SingleOrDefault.CreateInvocation(Id)).Execute();
         }
 
         public Chapter Chapters_Single(int? Id)
         {
-            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Chapter>) base.Details.Methods.Chapters_Single.CreateInvocation((object) Id)).Execute();
+            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Chapter>) base.Details.Methods.Chapters_Single.CreateInvocation(Id)).Execute();
         }
 
         public Chapter Chapters_SingleOrDefault(int? Id)
         {
-            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Chapter>) base.Details.Methods.Chapters_SingleOrDefault.CreateInvocation((object) Id)).Execute();
+            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Chapter>) base.Details.Methods.Chapters_SingleOrDefault.CreateInvocation(Id)).Execute();
         }
 
         public Page Pages_Single(int? Id)
         {
-            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Page>) base.Details.Methods.Pages_Single.CreateInvocation((object) Id)).Execute();
+            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Page>) base.Details.Methods.Pages_Single.CreateInvocation(Id)).Execute();
         }
 
         public Page Pages_SingleOrDefault(int? Id)
         {
-            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Page>) base.Details.Methods.Pages_SingleOrDefault.CreateInvocation((object) Id)).Execute();
+            return ((MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, Page>) base.Details.Methods.Pages_SingleOrDefault.CreateInvocation(Id)).Execute();
         }
 
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0"), EditorBrowsable(EditorBrowsableState.Never)]
