@@ -33,11 +33,11 @@ namespace LightSwitchApplication.Web
                     // Execute runs the query first. The chapter filter, ordering and projection
                     // then run in memory over the returned pages.
                     SummaryPages = ctx.DataWorkspace.ApplicationData.Pages.GetQuery().Execute()
-                        .Where(Pages => Pages.Chapter.Id == ChapterId)
-                        .OrderBy(Pages => Pages.SortOrder)
-                        .Select(Pages => new ChapterSummaryPage {
-                            PageId = Pages.Id,
-                            PageContent = Pages.PageContent
+                        .Where(page => page.Chapter.Id == ChapterId)
+                        .OrderBy(page => page.SortOrder)
+                        .Select(page => new ChapterSummaryPage {
+                            PageId = page.Id,
+                            PageContent = page.PageContent
                         })
                         .ToList();
                 }

@@ -31,11 +31,11 @@ namespace LightSwitchApplication.Web
                     string ChapterContent = Convert.ToString(context.Request.Params["ChapterContent"]);                 
                     // Only single spaces split words, so consecutive spaces give empty words that
                     // are joined back. Line breaks stay inside words.
-                    var stringSplitter = ChapterContent.Split(' ');
+                    var words = ChapterContent.Split(' ');
                     string currentPage = string.Empty;
                     int currentPageNumber = 1;
 
-                    foreach (var word in stringSplitter)
+                    foreach (var word in words)
                     {
                         // The test ignores the joining space, so a page can reach exactly 3000
                         // characters: 2990 + 9 passes and the result is 2990 + 1 + 9 = 3000.
@@ -58,10 +58,10 @@ namespace LightSwitchApplication.Web
 
                     // The last page is always added, even when it is empty. Empty input yields one
                     // page numbered 1 with empty content.
-                    ChapterPage tmpPage2 = new ChapterPage();
-                    tmpPage2.PageNumber = currentPageNumber;
-                    tmpPage2.PageContent = currentPage;
-                    Pages.Add(tmpPage2);
+                    ChapterPage lastPage = new ChapterPage();
+                    lastPage.PageNumber = currentPageNumber;
+                    lastPage.PageContent = currentPage;
+                    Pages.Add(lastPage);
                 }
             }
             // Unauthenticated requests fall through with an empty list and receive "[]" rather
