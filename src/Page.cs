@@ -164,7 +164,7 @@ namespace LightSwitchApplication
                 // Reading the Id entry here makes the static PropertySetProperties fields
                 // initialise before any DetailsClass instance exists, so the property entries are
                 // registered in time.
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Page, Page.DetailsClass, int>.Entry _Id = Page.DetailsClass.PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Page, Page.DetailsClass, int>.Entry initializeEntry = Page.DetailsClass.PropertySetProperties.Id;
             }
             
             // Entry invocation stubs
